@@ -23,9 +23,10 @@ namespace eGO.ValidationTypes.FormVersion.v224.Tests
                     var type = property.PropertyType;
                     if (type.IsGenericType && type.GetGenericTypeDefinition() == typeof(List<>))
                     {
-                        if (reached.Add(type.GetGenericArguments()[0]))
+                        var item = type.GetGenericArguments()[0];
+                        if (reached.Add(item))
                         {
-                            pending.Enqueue(type.GetGenericArguments()[0]);
+                            pending.Enqueue(item);
                         }
                     }
                     else
